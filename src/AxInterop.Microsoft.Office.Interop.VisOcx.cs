@@ -3982,4 +3982,389 @@ namespace AxMicrosoft.Office.Interop.VisOcx
             }
         }
     }
+
+    /// <summary>
+    /// The event sink: receives the control's events and raises them on the AxDrawingControl.
+    /// </summary>
+    public class AxDrawingControlEventMulticaster : Microsoft.Office.Interop.VisOcx.EVisOcx
+    {
+        private AxDrawingControl parent;
+
+        public AxDrawingControlEventMulticaster(AxDrawingControl parent)
+        {
+            this.parent = parent;
+        }
+
+        public virtual void DocumentOpened(Microsoft.Office.Interop.Visio.Document doc)
+        {
+            EVisOcx_DocumentOpenedEvent e = new EVisOcx_DocumentOpenedEvent(doc);
+            this.parent.RaiseOnDocumentOpened(this.parent, e);
+        }
+
+        public virtual void DocumentCreated(Microsoft.Office.Interop.Visio.Document doc)
+        {
+            EVisOcx_DocumentCreatedEvent e = new EVisOcx_DocumentCreatedEvent(doc);
+            this.parent.RaiseOnDocumentCreated(this.parent, e);
+        }
+
+        public virtual void DocumentSaved(Microsoft.Office.Interop.Visio.Document doc)
+        {
+            EVisOcx_DocumentSavedEvent e = new EVisOcx_DocumentSavedEvent(doc);
+            this.parent.RaiseOnDocumentSaved(this.parent, e);
+        }
+
+        public virtual void DocumentSavedAs(Microsoft.Office.Interop.Visio.Document doc)
+        {
+            EVisOcx_DocumentSavedAsEvent e = new EVisOcx_DocumentSavedAsEvent(doc);
+            this.parent.RaiseOnDocumentSavedAs(this.parent, e);
+        }
+
+        public virtual void DocumentChanged(Microsoft.Office.Interop.Visio.Document doc)
+        {
+            EVisOcx_DocumentChangedEvent e = new EVisOcx_DocumentChangedEvent(doc);
+            this.parent.RaiseOnDocumentChanged(this.parent, e);
+        }
+
+        public virtual void BeforeDocumentClose(Microsoft.Office.Interop.Visio.Document doc)
+        {
+            EVisOcx_BeforeDocumentCloseEvent e = new EVisOcx_BeforeDocumentCloseEvent(doc);
+            this.parent.RaiseOnBeforeDocumentClose(this.parent, e);
+        }
+
+        public virtual void StyleAdded(Microsoft.Office.Interop.Visio.Style style)
+        {
+            EVisOcx_StyleAddedEvent e = new EVisOcx_StyleAddedEvent(style);
+            this.parent.RaiseOnStyleAdded(this.parent, e);
+        }
+
+        public virtual void StyleChanged(Microsoft.Office.Interop.Visio.Style style)
+        {
+            EVisOcx_StyleChangedEvent e = new EVisOcx_StyleChangedEvent(style);
+            this.parent.RaiseOnStyleChangedEvent(this.parent, e);
+        }
+
+        public virtual void BeforeStyleDelete(Microsoft.Office.Interop.Visio.Style style)
+        {
+            EVisOcx_BeforeStyleDeleteEvent e = new EVisOcx_BeforeStyleDeleteEvent(style);
+            this.parent.RaiseOnBeforeStyleDelete(this.parent, e);
+        }
+
+        public virtual void MasterAdded(Microsoft.Office.Interop.Visio.Master master)
+        {
+            EVisOcx_MasterAddedEvent e = new EVisOcx_MasterAddedEvent(master);
+            this.parent.RaiseOnMasterAdded(this.parent, e);
+        }
+
+        public virtual void MasterChanged(Microsoft.Office.Interop.Visio.Master master)
+        {
+            EVisOcx_MasterChangedEvent e = new EVisOcx_MasterChangedEvent(master);
+            this.parent.RaiseOnMasterChanged(this.parent, e);
+        }
+
+        public virtual void BeforeMasterDelete(Microsoft.Office.Interop.Visio.Master master)
+        {
+            EVisOcx_BeforeMasterDeleteEvent e = new EVisOcx_BeforeMasterDeleteEvent(master);
+            this.parent.RaiseOnBeforeMasterDelete(this.parent, e);
+        }
+
+        public virtual void PageAdded(Microsoft.Office.Interop.Visio.Page page)
+        {
+            EVisOcx_PageAddedEvent e = new EVisOcx_PageAddedEvent(page);
+            this.parent.RaiseOnPageAdded(this.parent, e);
+        }
+
+        public virtual void PageChanged(Microsoft.Office.Interop.Visio.Page page)
+        {
+            EVisOcx_PageChangedEvent e = new EVisOcx_PageChangedEvent(page);
+            this.parent.RaiseOnPageChanged(this.parent, e);
+        }
+
+        public virtual void BeforePageDelete(Microsoft.Office.Interop.Visio.Page page)
+        {
+            EVisOcx_BeforePageDeleteEvent e = new EVisOcx_BeforePageDeleteEvent(page);
+            this.parent.RaiseOnBeforePageDelete(this.parent, e);
+        }
+
+        public virtual void ShapeAdded(Microsoft.Office.Interop.Visio.Shape shape)
+        {
+            EVisOcx_ShapeAddedEvent e = new EVisOcx_ShapeAddedEvent(shape);
+            this.parent.RaiseOnShapeAdded(this.parent, e);
+        }
+
+        public virtual void BeforeSelectionDelete(Microsoft.Office.Interop.Visio.Selection selection)
+        {
+            EVisOcx_BeforeSelectionDeleteEvent e = new EVisOcx_BeforeSelectionDeleteEvent(selection);
+            this.parent.RaiseOnBeforeSelectionDelete(this.parent, e);
+        }
+
+        public virtual void RunModeEntered(Microsoft.Office.Interop.Visio.Document doc)
+        {
+            EVisOcx_RunModeEnteredEvent e = new EVisOcx_RunModeEnteredEvent(doc);
+            this.parent.RaiseOnRunModeEntered(this.parent, e);
+        }
+
+        public virtual void DesignModeEntered(Microsoft.Office.Interop.Visio.Document doc)
+        {
+            EVisOcx_DesignModeEnteredEvent e = new EVisOcx_DesignModeEnteredEvent(doc);
+            this.parent.RaiseOnDesignModeEntered(this.parent, e);
+        }
+
+        public virtual void BeforeDocumentSave(Microsoft.Office.Interop.Visio.Document doc)
+        {
+            EVisOcx_BeforeDocumentSaveEvent e = new EVisOcx_BeforeDocumentSaveEvent(doc);
+            this.parent.RaiseOnBeforeDocumentSave(this.parent, e);
+        }
+
+        public virtual void BeforeDocumentSaveAs(Microsoft.Office.Interop.Visio.Document doc)
+        {
+            EVisOcx_BeforeDocumentSaveAsEvent e = new EVisOcx_BeforeDocumentSaveAsEvent(doc);
+            this.parent.RaiseOnBeforeDocumentSaveAs(this.parent, e);
+        }
+
+        public virtual bool QueryCancelDocumentClose(Microsoft.Office.Interop.Visio.Document doc)
+        {
+            EVisOcx_QueryCancelDocumentCloseEvent e = new EVisOcx_QueryCancelDocumentCloseEvent(doc);
+            return this.parent.RaiseOnQueryCancelDocumentClose(this.parent, e);
+        }
+
+        public virtual void DocumentCloseCanceled(Microsoft.Office.Interop.Visio.Document doc)
+        {
+            EVisOcx_DocumentCloseCanceledEvent e = new EVisOcx_DocumentCloseCanceledEvent(doc);
+            this.parent.RaiseOnDocumentCloseCanceled(this.parent, e);
+        }
+
+        public virtual bool QueryCancelStyleDelete(Microsoft.Office.Interop.Visio.Style style)
+        {
+            EVisOcx_QueryCancelStyleDeleteEvent e = new EVisOcx_QueryCancelStyleDeleteEvent(style);
+            return this.parent.RaiseOnQueryCancelStyleDelete(this.parent, e);
+        }
+
+        public virtual void StyleDeleteCanceled(Microsoft.Office.Interop.Visio.Style style)
+        {
+            EVisOcx_StyleDeleteCanceledEvent e = new EVisOcx_StyleDeleteCanceledEvent(style);
+            this.parent.RaiseOnStyleDeleteCanceled(this.parent, e);
+        }
+
+        public virtual bool QueryCancelMasterDelete(Microsoft.Office.Interop.Visio.Master master)
+        {
+            EVisOcx_QueryCancelMasterDeleteEvent e = new EVisOcx_QueryCancelMasterDeleteEvent(master);
+            return this.parent.RaiseOnQueryCancelMasterDelete(this.parent, e);
+        }
+
+        public virtual void MasterDeleteCanceled(Microsoft.Office.Interop.Visio.Master master)
+        {
+            EVisOcx_MasterDeleteCanceledEvent e = new EVisOcx_MasterDeleteCanceledEvent(master);
+            this.parent.RaiseOnMasterDeleteCanceled(this.parent, e);
+        }
+
+        public virtual bool QueryCancelPageDelete(Microsoft.Office.Interop.Visio.Page page)
+        {
+            EVisOcx_QueryCancelPageDeleteEvent e = new EVisOcx_QueryCancelPageDeleteEvent(page);
+            return this.parent.RaiseOnQueryCancelPageDelete(this.parent, e);
+        }
+
+        public virtual void PageDeleteCanceled(Microsoft.Office.Interop.Visio.Page page)
+        {
+            EVisOcx_PageDeleteCanceledEvent e = new EVisOcx_PageDeleteCanceledEvent(page);
+            this.parent.RaiseOnPageDeleteCanceled(this.parent, e);
+        }
+
+        public virtual void ShapeParentChanged(Microsoft.Office.Interop.Visio.Shape shape)
+        {
+            EVisOcx_ShapeParentChangedEvent e = new EVisOcx_ShapeParentChangedEvent(shape);
+            this.parent.RaiseOnShapeParentChanged(this.parent, e);
+        }
+
+        public virtual void BeforeShapeTextEdit(Microsoft.Office.Interop.Visio.Shape shape)
+        {
+            EVisOcx_BeforeShapeTextEditEvent e = new EVisOcx_BeforeShapeTextEditEvent(shape);
+            this.parent.RaiseOnBeforeShapeTextEdit(this.parent, e);
+        }
+
+        public virtual void ShapeExitedTextEdit(Microsoft.Office.Interop.Visio.Shape shape)
+        {
+            EVisOcx_ShapeExitedTextEditEvent e = new EVisOcx_ShapeExitedTextEditEvent(shape);
+            this.parent.RaiseOnShapeExitedTextEdit(this.parent, e);
+        }
+
+        public virtual bool QueryCancelSelectionDelete(Microsoft.Office.Interop.Visio.Selection selection)
+        {
+            EVisOcx_QueryCancelSelectionDeleteEvent e = new EVisOcx_QueryCancelSelectionDeleteEvent(selection);
+            return this.parent.RaiseOnQueryCancelSelectionDelete(this.parent, e);
+        }
+
+        public virtual void SelectionDeleteCanceled(Microsoft.Office.Interop.Visio.Selection selection)
+        {
+            EVisOcx_SelectionDeleteCanceledEvent e = new EVisOcx_SelectionDeleteCanceledEvent(selection);
+            this.parent.RaiseOnSelectionDeleteCanceled(this.parent, e);
+        }
+
+        public virtual bool QueryCancelUngroup(Microsoft.Office.Interop.Visio.Selection selection)
+        {
+            EVisOcx_QueryCancelUngroupEvent e = new EVisOcx_QueryCancelUngroupEvent(selection);
+            return this.parent.RaiseOnQueryCancelUngroup(this.parent, e);
+        }
+
+        public virtual void UngroupCanceled(Microsoft.Office.Interop.Visio.Selection selection)
+        {
+            EVisOcx_UngroupCanceledEvent e = new EVisOcx_UngroupCanceledEvent(selection);
+            this.parent.RaiseOnUngroupCanceled(this.parent, e);
+        }
+
+        public virtual bool QueryCancelConvertToGroup(Microsoft.Office.Interop.Visio.Selection selection)
+        {
+            EVisOcx_QueryCancelConvertToGroupEvent e = new EVisOcx_QueryCancelConvertToGroupEvent(selection);
+            return this.parent.RaiseOnQueryCancelConvertToGroup(this.parent, e);
+        }
+
+        public virtual void ConvertToGroupCanceled(Microsoft.Office.Interop.Visio.Selection selection)
+        {
+            EVisOcx_ConvertToGroupCanceledEvent e = new EVisOcx_ConvertToGroupCanceledEvent(selection);
+            this.parent.RaiseOnConvertToGroupCanceled(this.parent, e);
+        }
+
+        public virtual void SelectionChanged(Microsoft.Office.Interop.Visio.Window window)
+        {
+            EVisOcx_SelectionChangedEvent e = new EVisOcx_SelectionChangedEvent(window);
+            this.parent.RaiseOnSelectionChanged(this.parent, e);
+        }
+
+        public virtual void BeforeWindowClosed(Microsoft.Office.Interop.Visio.Window window)
+        {
+            EVisOcx_BeforeWindowClosedEvent e = new EVisOcx_BeforeWindowClosedEvent(window);
+            this.parent.RaiseOnBeforeWindowClosed(this.parent, e);
+        }
+
+        public virtual void WindowActivated(Microsoft.Office.Interop.Visio.Window window)
+        {
+            EVisOcx_WindowActivatedEvent e = new EVisOcx_WindowActivatedEvent(window);
+            this.parent.RaiseOnWindowActivated(this.parent, e);
+        }
+
+        public virtual void BeforeWindowSelDelete(Microsoft.Office.Interop.Visio.Window window)
+        {
+            EVisOcx_BeforeWindowSelDeleteEvent e = new EVisOcx_BeforeWindowSelDeleteEvent(window);
+            this.parent.RaiseOnBeforeWindowSelDelete(this.parent, e);
+        }
+
+        public virtual void BeforeWindowPageTurn(Microsoft.Office.Interop.Visio.Window window)
+        {
+            EVisOcx_BeforeWindowPageTurnEvent e = new EVisOcx_BeforeWindowPageTurnEvent(window);
+            this.parent.RaiseOnBeforeWindowPageTurn(this.parent, e);
+        }
+
+        public virtual void WindowTurnedToPage(Microsoft.Office.Interop.Visio.Window window)
+        {
+            EVisOcx_WindowTurnedToPageEvent e = new EVisOcx_WindowTurnedToPageEvent(window);
+            this.parent.RaiseOnWindowTurnedToPage(this.parent, e);
+        }
+
+        public virtual void WindowChanged(Microsoft.Office.Interop.Visio.Window window)
+        {
+            EVisOcx_WindowChangedEvent e = new EVisOcx_WindowChangedEvent(window);
+            this.parent.RaiseOnWindowChanged(this.parent, e);
+        }
+
+        public virtual void ViewChanged(Microsoft.Office.Interop.Visio.Window window)
+        {
+            EVisOcx_ViewChangedEvent e = new EVisOcx_ViewChangedEvent(window);
+            this.parent.RaiseOnViewChanged(this.parent, e);
+        }
+
+        public virtual bool QueryCancelWindowClose(Microsoft.Office.Interop.Visio.Window window)
+        {
+            EVisOcx_QueryCancelWindowCloseEvent e = new EVisOcx_QueryCancelWindowCloseEvent(window);
+            return this.parent.RaiseOnQueryCancelWindowClose(this.parent, e);
+        }
+
+        public virtual void WindowCloseCanceled(Microsoft.Office.Interop.Visio.Window window)
+        {
+            EVisOcx_WindowCloseCanceledEvent e = new EVisOcx_WindowCloseCanceledEvent(window);
+            this.parent.RaiseOnWindowCloseCanceled(this.parent, e);
+        }
+
+        public virtual bool OnKeystrokeMessageForAddon(Microsoft.Office.Interop.Visio.MSGWrap mSG)
+        {
+            EVisOcx_OnKeystrokeMessageForAddonEvent e = new EVisOcx_OnKeystrokeMessageForAddonEvent(mSG);
+            return this.parent.RaiseOnOnKeystrokeMessageForAddon(this.parent, e);
+        }
+
+        public virtual void MouseDown(int button, int keyButtonState, double x, double y, ref bool cancelDefault)
+        {
+            EVisOcx_MouseDownEvent e = new EVisOcx_MouseDownEvent(button, keyButtonState, x, y, cancelDefault);
+            this.parent.RaiseOnMouseDownEvent(this.parent, e);
+            cancelDefault = e.cancelDefault;
+        }
+
+        public virtual void MouseMove(int button, int keyButtonState, double x, double y, ref bool cancelDefault)
+        {
+            EVisOcx_MouseMoveEvent e = new EVisOcx_MouseMoveEvent(button, keyButtonState, x, y, cancelDefault);
+            this.parent.RaiseOnMouseMoveEvent(this.parent, e);
+            cancelDefault = e.cancelDefault;
+        }
+
+        public virtual void MouseUp(int button, int keyButtonState, double x, double y, ref bool cancelDefault)
+        {
+            EVisOcx_MouseUpEvent e = new EVisOcx_MouseUpEvent(button, keyButtonState, x, y, cancelDefault);
+            this.parent.RaiseOnMouseUpEvent(this.parent, e);
+            cancelDefault = e.cancelDefault;
+        }
+
+        public virtual void KeyDown(int keyCode, int keyButtonState, ref bool cancelDefault)
+        {
+            EVisOcx_KeyDownEvent e = new EVisOcx_KeyDownEvent(keyCode, keyButtonState, cancelDefault);
+            this.parent.RaiseOnKeyDownEvent(this.parent, e);
+            cancelDefault = e.cancelDefault;
+        }
+
+        public virtual void KeyPress(int keyAscii, ref bool cancelDefault)
+        {
+            EVisOcx_KeyPressEvent e = new EVisOcx_KeyPressEvent(keyAscii, cancelDefault);
+            this.parent.RaiseOnKeyPressEvent(this.parent, e);
+            cancelDefault = e.cancelDefault;
+        }
+
+        public virtual void KeyUp(int keyCode, int keyButtonState, ref bool cancelDefault)
+        {
+            EVisOcx_KeyUpEvent e = new EVisOcx_KeyUpEvent(keyCode, keyButtonState, cancelDefault);
+            this.parent.RaiseOnKeyUpEvent(this.parent, e);
+            cancelDefault = e.cancelDefault;
+        }
+
+        public virtual bool QueryCancelGroup(Microsoft.Office.Interop.Visio.Selection selection)
+        {
+            EVisOcx_QueryCancelGroupEvent e = new EVisOcx_QueryCancelGroupEvent(selection);
+            return this.parent.RaiseOnQueryCancelGroup(this.parent, e);
+        }
+
+        public virtual void GroupCanceled(Microsoft.Office.Interop.Visio.Selection selection)
+        {
+            EVisOcx_GroupCanceledEvent e = new EVisOcx_GroupCanceledEvent(selection);
+            this.parent.RaiseOnGroupCanceled(this.parent, e);
+        }
+
+        public virtual void ShapeDataGraphicChanged(Microsoft.Office.Interop.Visio.Shape shape)
+        {
+            EVisOcx_ShapeDataGraphicChangedEvent e = new EVisOcx_ShapeDataGraphicChangedEvent(shape);
+            this.parent.RaiseOnShapeDataGraphicChanged(this.parent, e);
+        }
+
+        public virtual void BeforeDataRecordsetDelete(Microsoft.Office.Interop.Visio.DataRecordset dataRecordset)
+        {
+            EVisOcx_BeforeDataRecordsetDeleteEvent e = new EVisOcx_BeforeDataRecordsetDeleteEvent(dataRecordset);
+            this.parent.RaiseOnBeforeDataRecordsetDelete(this.parent, e);
+        }
+
+        public virtual void DataRecordsetAdded(Microsoft.Office.Interop.Visio.DataRecordset dataRecordset)
+        {
+            EVisOcx_DataRecordsetAddedEvent e = new EVisOcx_DataRecordsetAddedEvent(dataRecordset);
+            this.parent.RaiseOnDataRecordsetAdded(this.parent, e);
+        }
+
+        public virtual void AfterRemoveHiddenInformation(Microsoft.Office.Interop.Visio.Document doc)
+        {
+            EVisOcx_AfterRemoveHiddenInformationEvent e = new EVisOcx_AfterRemoveHiddenInformationEvent(doc);
+            this.parent.RaiseOnAfterRemoveHiddenInformation(this.parent, e);
+        }
+    }
 }
