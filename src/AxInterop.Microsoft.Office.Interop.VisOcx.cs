@@ -3986,6 +3986,7 @@ namespace AxMicrosoft.Office.Interop.VisOcx
     /// <summary>
     /// The event sink: receives the control's events and raises them on the AxDrawingControl.
     /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
     public class AxDrawingControlEventMulticaster : Microsoft.Office.Interop.VisOcx.EVisOcx
     {
         private AxDrawingControl parent;
